@@ -16,10 +16,6 @@ namespace qcamft01
         private int X;     //  X=100  
         private int Y;     //  Y=100
         private int r;     //  r = 200
-        /// <summary>
-        /// pno is never set in the constructor, so it is 0 until plsno is called and X or Y then
-        /// cost just 900.
-        /// </summary>
         private int pno;   // pno = 25
         private int plstx;   //plstx=100   X方向プラス
         private int plsty;   //plsty=100   Y方向プラス
@@ -95,6 +91,7 @@ namespace qcamft01
             F = 10;                    //  F=10  wfig
 
             r = 200;      //  r = 200
+            pno = 25;     //  pno = 25
             plstx = 100;     //plstx=100   X方向プラス
             plsty = 100;     //plsty=100   Y方向プラス
 

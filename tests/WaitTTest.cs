@@ -17,5 +17,14 @@ namespace qcamft01
             wt.plsno(1);
             Assert.Equal(900, wt.wtime("X"));
         }
+
+        [Fact]
+        public void A_new_WaitT_prices_moves_with_pno_25()
+        {
+            WaitT wt = new WaitT();
+            // (100*25*25)/1000 + 900
+            Assert.Equal(962, wt.wtime("X"));
+            Assert.Equal(962, wt.wtime("Y"));
+        }
     }
 }
