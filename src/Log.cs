@@ -45,10 +45,10 @@ namespace qcamft01
     		if ( xy == DX && len < 0 ){
 	    		fs1 = fs1 + "                      X左 ";	
     		}
-    		if (1 == xy && len > 0 ){	
+    		if ( xy == DY && len > 0 ){	
 	    		fs1 = fs1 + "    Y後 ";	
     		}
-    		if (1 == xy && len < 0 ){	
+    		if ( xy == DY && len < 0 ){	
 	  			fs1 = fs1 + "         Y前";
 			}
 	   		fs0.WriteLine(fs1);
