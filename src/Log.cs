@@ -95,19 +95,15 @@ namespace qcamft01
     		string x_f3 = fnx.ToString("f3");
     		string y_f2 = fny.ToString("f2");
     		
-    		double l_ = Math.Round(l);
-    		string l_d = l_.ToString();
+    		string l_d = Math.Round(l).ToString();
     		
-    		double r_ = Math.Round(r);
-    		string r_d = r_.ToString();
+    		string r_d = Math.Round(r).ToString();
     		
-    		double r_l_ = Math.Round(r_l);
-    		string r_l_d = r_l_.ToString();
+    		string r_l_d = Math.Round(r_l).ToString();
     		
     		// Mean of l and r less the target ojk, rounded; example l 120, r 130, ojk 100 gives
     		// 25.
-    		double l_r_ = Math.Round((l + r) / 2f - ojk);
-    		string l_r_c = l_r_.ToString();
+    		string l_r_c = Math.Round((l + r) / 2f - ojk).ToString();
     		
  		 	string nowrec = "Z=" + z_d2 + " " + "N=" + n_d2 + " " +
     		"Y=" + y_f2  + " " + "X=" + x_f3 + " " + "R=" + r_d + " " + "L=" + l_d + " " + 
